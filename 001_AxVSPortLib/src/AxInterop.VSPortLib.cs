@@ -273,7 +273,7 @@ namespace AxVSPortLib
                 throw new AxHost.InvalidActiveXStateException("Read", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             buffer = 0;
-            return this.ocx.Read(ref buffer, count);
+            return this.ocx.Read(out buffer, count);
         }
         
         public virtual int Write(ref byte buffer, int count)

@@ -7,6 +7,17 @@ namespace VSPortLib
     public interface _DVSPort
     {
         
+        [global::System.Runtime.InteropServices.DispId(12)]
+        bool DeleteOnExit
+        {
+            [global::System.Runtime.InteropServices.DispId(12)]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.InteropServices.DispId(12)]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
         [global::System.Runtime.InteropServices.DispId(-552)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AboutBox();
