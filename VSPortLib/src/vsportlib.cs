@@ -2,8 +2,8 @@ namespace VSPortLib
 {
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("D8269DEE-B49C-4768-9F49-B330ED9BF1D9")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [global::System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DVSPort
     {
         
@@ -85,8 +85,8 @@ namespace VSPortLib
     
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("3317BC02-0C54-4B8B-9F8E-414AAF84401B")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [global::System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DVSPortEvents
     {
         
