@@ -26,7 +26,7 @@ namespace AxVSPortLib
         {
             get
             {
-                if ((this.ocx == null))
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DeleteOnExit", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -34,7 +34,7 @@ namespace AxVSPortLib
             }
             set
             {
-                if ((this.ocx == null))
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DeleteOnExit", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -187,7 +187,7 @@ namespace AxVSPortLib
         
         public virtual int GetHandle()
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("GetHandle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -196,7 +196,7 @@ namespace AxVSPortLib
         
         public virtual bool ResetBus()
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ResetBus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -205,7 +205,7 @@ namespace AxVSPortLib
         
         public virtual bool PurgeQueue()
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PurgeQueue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -214,7 +214,7 @@ namespace AxVSPortLib
         
         public virtual int GetInCount()
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("GetInCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -223,7 +223,7 @@ namespace AxVSPortLib
         
         public virtual bool SetTimeouts(int readIntervalTimeout, int readTotalTimeoutMultiplier, int readTotalTimeoutConstant, int writeTotalTimeoutMultiplier, int writeTotalTimeoutConstant)
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("SetTimeouts", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -232,7 +232,7 @@ namespace AxVSPortLib
         
         public virtual bool SetDCD(bool on)
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("SetDCD", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -241,7 +241,7 @@ namespace AxVSPortLib
         
         public virtual bool SetRING(bool on)
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("SetRING", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -250,7 +250,7 @@ namespace AxVSPortLib
         
         public virtual bool SetCTS(bool on)
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("SetCTS", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -259,7 +259,7 @@ namespace AxVSPortLib
         
         public virtual bool SetDSR(bool on)
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("SetDSR", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -268,7 +268,7 @@ namespace AxVSPortLib
         
         public virtual int Read(out byte buffer, int count)
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Read", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -278,7 +278,7 @@ namespace AxVSPortLib
         
         public virtual int Write(ref byte buffer, int count)
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Write", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -287,7 +287,7 @@ namespace AxVSPortLib
         
         public virtual bool IsOpened()
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("IsOpened", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -296,7 +296,7 @@ namespace AxVSPortLib
         
         public virtual bool Open(string portName)
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Open", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -305,7 +305,7 @@ namespace AxVSPortLib
         
         public virtual bool Delete()
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Delete", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -314,7 +314,7 @@ namespace AxVSPortLib
         
         public virtual bool CreatePort(string portName)
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("CreatePort", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -323,7 +323,7 @@ namespace AxVSPortLib
         
         public virtual void AboutBox()
         {
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("AboutBox", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -366,7 +366,7 @@ namespace AxVSPortLib
         
         internal void RaiseOnOnDCB(object sender, _DVSPortEvents_OnDCBEvent e)
         {
-            if ((this.onDCB != null))
+            if (this.onDCB != null)
             {
                 this.onDCB(sender, e);
             }
@@ -374,7 +374,7 @@ namespace AxVSPortLib
         
         internal void RaiseOnOnBaudRate(object sender, _DVSPortEvents_OnBaudRateEvent e)
         {
-            if ((this.onBaudRate != null))
+            if (this.onBaudRate != null)
             {
                 this.onBaudRate(sender, e);
             }
@@ -382,7 +382,7 @@ namespace AxVSPortLib
         
         internal void RaiseOnOnSpecialChars(object sender, _DVSPortEvents_OnSpecialCharsEvent e)
         {
-            if ((this.onSpecialChars != null))
+            if (this.onSpecialChars != null)
             {
                 this.onSpecialChars(sender, e);
             }
@@ -390,7 +390,7 @@ namespace AxVSPortLib
         
         internal void RaiseOnOnHandflow(object sender, _DVSPortEvents_OnHandflowEvent e)
         {
-            if ((this.onHandflow != null))
+            if (this.onHandflow != null)
             {
                 this.onHandflow(sender, e);
             }
@@ -398,7 +398,7 @@ namespace AxVSPortLib
         
         internal void RaiseOnOnLineControl(object sender, _DVSPortEvents_OnLineControlEvent e)
         {
-            if ((this.onLineControl != null))
+            if (this.onLineControl != null)
             {
                 this.onLineControl(sender, e);
             }
@@ -406,7 +406,7 @@ namespace AxVSPortLib
         
         internal void RaiseOnOnTimeouts(object sender, _DVSPortEvents_OnTimeoutsEvent e)
         {
-            if ((this.onTimeouts != null))
+            if (this.onTimeouts != null)
             {
                 this.onTimeouts(sender, e);
             }
@@ -414,7 +414,7 @@ namespace AxVSPortLib
         
         internal void RaiseOnOnOpenClose(object sender, _DVSPortEvents_OnOpenCloseEvent e)
         {
-            if ((this.onOpenClose != null))
+            if (this.onOpenClose != null)
             {
                 this.onOpenClose(sender, e);
             }
@@ -422,7 +422,7 @@ namespace AxVSPortLib
         
         internal void RaiseOnOnRING(object sender, System.EventArgs e)
         {
-            if ((this.onRING != null))
+            if (this.onRING != null)
             {
                 this.onRING(sender, e);
             }
@@ -430,7 +430,7 @@ namespace AxVSPortLib
         
         internal void RaiseOnOnRTS(object sender, _DVSPortEvents_OnRTSEvent e)
         {
-            if ((this.onRTS != null))
+            if (this.onRTS != null)
             {
                 this.onRTS(sender, e);
             }
@@ -438,7 +438,7 @@ namespace AxVSPortLib
         
         internal void RaiseOnOnDTR(object sender, _DVSPortEvents_OnDTREvent e)
         {
-            if ((this.onDTR != null))
+            if (this.onDTR != null)
             {
                 this.onDTR(sender, e);
             }
@@ -446,7 +446,7 @@ namespace AxVSPortLib
         
         internal void RaiseOnOnRxChar(object sender, _DVSPortEvents_OnRxCharEvent e)
         {
-            if ((this.onRxChar != null))
+            if (this.onRxChar != null)
             {
                 this.onRxChar(sender, e);
             }
