@@ -6,7 +6,7 @@ namespace AxVSPortLib
     using System.Windows.Forms;
 
 
-    [System.Windows.Forms.AxHost.ClsidAttribute("{d28b5588-e051-4f13-9593-260170791b45}")]
+    [AxHost.Clsid("{d28b5588-e051-4f13-9593-260170791b45}")]
     [DefaultEvent("OnRxChar")]
     [DesignTimeVisible(true)]
     public class AxVSPort : AxHost
@@ -17,7 +17,7 @@ namespace AxVSPortLib
         
         public AxVSPort() : base("d28b5588-e051-4f13-9593-260170791b45")
         {
-            this.SetAboutBoxDelegate(new AxHost.AboutBoxDelegate(AboutBox));
+            this.SetAboutBoxDelegate(this.AboutBox);
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -357,7 +357,7 @@ namespace AxVSPortLib
         {
             try
             {
-                this.ocx = ((VSPortLib._DVSPort)(this.GetOcx()));
+                this.ocx = (VSPortLib._DVSPort)this.GetOcx();
             }
             catch (System.Exception)
             {
