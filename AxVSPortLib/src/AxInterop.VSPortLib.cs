@@ -644,62 +644,52 @@ namespace AxVSPortLib
         
         public virtual void OnBaudRate(int baudRate)
         {
-            _DVSPortEvents_OnBaudRateEvent e = new _DVSPortEvents_OnBaudRateEvent(baudRate);
-            this.parent.RaiseOnOnBaudRate(this.parent, e);
+            this.parent.RaiseOnOnBaudRate(this.parent, new _DVSPortEvents_OnBaudRateEvent(baudRate));
         }
         
         public virtual void OnSpecialChars(int eofChar, int errorChar, int breakChar, int eventChar, int xOnChar, int xOffChar)
         {
-            _DVSPortEvents_OnSpecialCharsEvent e = new _DVSPortEvents_OnSpecialCharsEvent(eofChar, errorChar, breakChar, eventChar, xOnChar, xOffChar);
-            this.parent.RaiseOnOnSpecialChars(this.parent, e);
+            this.parent.RaiseOnOnSpecialChars(this.parent, new _DVSPortEvents_OnSpecialCharsEvent(eofChar, errorChar, breakChar, eventChar, xOnChar, xOffChar));
         }
         
         public virtual void OnHandflow(int controlHandShake, int flowReplace, int xOnLimit, int xOffLimit)
         {
-            _DVSPortEvents_OnHandflowEvent e = new _DVSPortEvents_OnHandflowEvent(controlHandShake, flowReplace, xOnLimit, xOffLimit);
-            this.parent.RaiseOnOnHandflow(this.parent, e);
+            this.parent.RaiseOnOnHandflow(this.parent, new _DVSPortEvents_OnHandflowEvent(controlHandShake, flowReplace, xOnLimit, xOffLimit));
         }
         
         public virtual void OnLineControl(int stopBits, int parity, int wordLength)
         {
-            _DVSPortEvents_OnLineControlEvent e = new _DVSPortEvents_OnLineControlEvent(stopBits, parity, wordLength);
-            this.parent.RaiseOnOnLineControl(this.parent, e);
+            this.parent.RaiseOnOnLineControl(this.parent, new _DVSPortEvents_OnLineControlEvent(stopBits, parity, wordLength));
         }
         
         public virtual void OnTimeouts(int readIntervalTimeout, int readTotalTimeoutMultiplier, int readTotalTimeoutConstant, int writeTotalTimeoutMultiplier, int writeTotalTimeoutConstant)
         {
-            _DVSPortEvents_OnTimeoutsEvent e = new _DVSPortEvents_OnTimeoutsEvent(readIntervalTimeout, readTotalTimeoutMultiplier, readTotalTimeoutConstant, writeTotalTimeoutMultiplier, writeTotalTimeoutConstant);
-            this.parent.RaiseOnOnTimeouts(this.parent, e);
+            this.parent.RaiseOnOnTimeouts(this.parent, new _DVSPortEvents_OnTimeoutsEvent(readIntervalTimeout, readTotalTimeoutMultiplier, readTotalTimeoutConstant, writeTotalTimeoutMultiplier, writeTotalTimeoutConstant));
         }
         
         public virtual void OnOpenClose(bool opened)
         {
-            _DVSPortEvents_OnOpenCloseEvent e = new _DVSPortEvents_OnOpenCloseEvent(opened);
-            this.parent.RaiseOnOnOpenClose(this.parent, e);
+            this.parent.RaiseOnOnOpenClose(this.parent, new _DVSPortEvents_OnOpenCloseEvent(opened));
         }
         
         public virtual void OnRING()
         {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnOnRING(this.parent, e);
+            this.parent.RaiseOnOnRING(this.parent, new System.EventArgs());
         }
         
         public virtual void OnRTS(bool on)
         {
-            _DVSPortEvents_OnRTSEvent e = new _DVSPortEvents_OnRTSEvent(on);
-            this.parent.RaiseOnOnRTS(this.parent, e);
+            this.parent.RaiseOnOnRTS(this.parent, new _DVSPortEvents_OnRTSEvent(on));
         }
         
         public virtual void OnDTR(bool on)
         {
-            _DVSPortEvents_OnDTREvent e = new _DVSPortEvents_OnDTREvent(on);
-            this.parent.RaiseOnOnDTR(this.parent, e);
+            this.parent.RaiseOnOnDTR(this.parent, new _DVSPortEvents_OnDTREvent(on));
         }
         
         public virtual void OnRxChar(int count)
         {
-            _DVSPortEvents_OnRxCharEvent e = new _DVSPortEvents_OnRxCharEvent(count);
-            this.parent.RaiseOnOnRxChar(this.parent, e);
+            this.parent.RaiseOnOnRxChar(this.parent, new _DVSPortEvents_OnRxCharEvent(count));
         }
     }
 }
